@@ -24,7 +24,7 @@ public static class Example
     {
         GameObject scene = build_scene();
         scene.SendMessage("Start");
-        for (int frame = 0; frame < 100; frame++)
+        for (int frame = 0; frame < 50; frame++)
         {
             scene.SendMessage("Update");
         }

@@ -8,7 +8,7 @@ public class BackgroundScroll : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        offset += GlobalValues.background_scroll_speed;
+        offset = (offset + GlobalValues.background_scroll_speed * Time.deltaTime) % 1;
         background.material.mainTextureOffset = new Vector2(offset, 0);
     }
 }

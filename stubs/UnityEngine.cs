@@ -59,6 +59,8 @@ public static class PlayerPrefs
     public static void SetFloat(string key, float value) => floats[key] = value;
 }
 
+public static class Time { public static float deltaTime = 1 / 60f; }
+
 public record struct Vector2(float x, float y);
 
 public class Material { public Vector2 mainTextureOffset; }

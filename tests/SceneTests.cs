@@ -8,12 +8,9 @@ public class SceneTests
 
     public SceneTests() => Console.SetOut(output);
 
-    string send(string method, int times = 1)
+    string send(string method)
     {
-        for (int time = 0; time < times; time++)
-        {
-            scene.SendMessage(method);
-        }
+        scene.SendMessage(method);
         return output.ToString();
     }
 
@@ -46,8 +43,9 @@ public class SceneTests
     [Fact]
     public void background_scrolls_by_speed()
     {
-        send("Update", 100);
-        Assert.Equal(100 * GlobalValues.background_scroll_speed, scene.GetComponent<Renderer>().material.mainTextureOffset.x, 4);
+        Time.deltaTime = 2;
+        send("Update");
+        Assert.Equal(2 * GlobalValues.background_scroll_speed % 1, scene.GetComponent<Renderer>().material.mainTextureOffset.x, 4);
     }
 
     [Fact]
